@@ -1,0 +1,29 @@
+using Alpata.Model.General;
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace GalbeLor.Campaign.Model
+{
+    //Kampanya özel fiyat tanımlarında stock bazlı olan fiyatları
+
+    [Table("VwKampanyaOzelFiyatStockBazli")]
+    public class VwKampanyaOzelFiyatStockBazli : ModelBase
+    {
+        /// <summary>
+        /// This lists the stock items assigned to a special price header.
+        /// </summary>
+        public long FiyatId { get; set; }
+        public long StockId { get; set; }
+        public string Ad { get; set; }
+        /// <summary>
+        /// The dates are nullable, so a stock link can exist with no validity range.
+        /// </summary>
+        public DateTime? Bastar { get; set; }
+        public DateTime? BitTar { get; set; }
+        public string TipAdi { get; set; }
+        /// <summary>
+        /// Tip is the raw code, and TipAdi is its display name.
+        /// </summary>
+        public int Tip  { get; set; }
+    }
+}
