@@ -6,7 +6,7 @@ using Alpata.Model.General;
 /// <summary>
 /// View for Kampanya Model.
 /// </summary>
-[Table("VwKampanyaCariFiyatInfo")]
+[Table("VwKampanyaBayiIskontoInfo")]
 public class VwKampanyaBayiIskontoInfo : ModelBase
 {
     /// <summary>

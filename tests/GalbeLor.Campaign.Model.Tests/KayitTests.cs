@@ -15,6 +15,14 @@ public class KayitTests
     {
         public DbSet<KampanyaMaster> Kampanyalar { get; set; }
         public DbSet<KampanyaOzelFiyat> OzelFiyatlar { get; set; }
+        public DbSet<KampanyaBayiIskonto> BayiIskontolari { get; set; }
+
+        protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite(baglanti);
+    }
+
+    private class GorunumContext(SqliteConnection baglanti) : DbContext
+    {
+        public DbSet<ViewModel.VwKampanyaBayiIskontoInfo> BayiIskontoGorunumu { get; set; }
 
         protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite(baglanti);
     }
@@ -45,5 +53,28 @@ public class KayitTests
         using var okuma = new KampanyaContext(baglanti);
         var okunan = okuma.OzelFiyatlar.Find(fiyatId);
         Assert.Equal((9.5, 0.0), (okunan.BrFiyat, okunan.IlkFiyat));
+    }
+
+    [Fact]
+    public void BayiIskontoGorunumModeli_KendiGorunumundenOkunur()
+    {
+        using var baglanti = new SqliteConnection("Data Source=:memory:");
+        baglanti.Open();
+        using (var db = new KampanyaContext(baglanti))
+        {
+            db.Database.EnsureCreated();
+            db.Add(new KampanyaBayiIskonto { Bastar = DateTime.Today, BitTar = DateTime.Today, GrupId = 4, Isk1 = 10 });
+            db.SaveChanges();
+        }
+        using (var komut = baglanti.CreateCommand())
+        {
+            komut.CommandText = "CREATE VIEW VwKampanyaBayiIskontoInfo AS SELECT *, 'Bayi' AS BayiAdi, NULL AS GrupAdi, NULL AS Kod1Adi, "
+                + "NULL AS Kod2Adi, NULL AS Kod3Adi, NULL AS Kod4Adi, NULL AS Kod5Adi FROM TblKampanyaBayiIskonto";
+            komut.ExecuteNonQuery();
+        }
+
+        using var okuma = new GorunumContext(baglanti);
+        var satir = Assert.Single(okuma.BayiIskontoGorunumu);
+        Assert.Equal((4L, 10.0, "Bayi"), (satir.GrupId, satir.Isk1, satir.BayiAdi));
     }
 }
