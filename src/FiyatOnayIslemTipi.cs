@@ -22,7 +22,7 @@ namespace GalbeLor.Campaign.Model
         /// </summary>
         public const int Onay = 2;
         /// <summary>
-        /// TamKontrol has no summary, unlike the two steps above.
+        /// Tam Kontrol
         /// </summary>
         public const int TamKontrol = 3;
 
