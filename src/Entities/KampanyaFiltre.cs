@@ -10,12 +10,9 @@ namespace GalbeLor.Campaign.Model.Entities;
 [Table("TblKampanyaFiltre")]
 public class KampanyaFiltre : ModelCoreBase
 {
-    /// <summary>
-    /// Setter and getter are written in reverse order here; this makes no difference.
-    /// </summary>
     [Required(ErrorMessage = "{0} Alanı boş olamaz!")]
     [StringLength(250, ErrorMessage = "{0} Alanı en az bir, en fazla {1} karakterden oluşmalıdır!", MinimumLength = 1)]
-    public string Kod { set; get; }
+    public string Kod { get; set; }
 
     [Required(ErrorMessage = "{0} Alanı boş olamaz!")]
     [StringLength(250, ErrorMessage = "{0} Alanı en az bir, en fazla {1} karakterden oluşmalıdır!", MinimumLength = 1)]
