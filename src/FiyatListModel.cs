@@ -6,11 +6,11 @@ namespace GalbeLor.Campaign.Model
     //Fiyatları yeni eklenen entity list modeli
 
 
+    /// <summary>
+    /// This groups the pending special prices for one brand and one risk.
+    /// </summary>
     public class FiyatListModel
     {
-        /// <summary>
-        /// This groups the pending special prices for one brand and one risk.
-        /// </summary>
         public long MarkaId { get; set; }
         public long RiskId { get; set; }
         /// <summary>

@@ -6,13 +6,13 @@ namespace GalbeLor.Campaign.Model
 {
     //Özel bir fiyat revizyonu yapmadan önce FiyatGiris kaydı oluşturularak olay başlatılır.
 
+    /// <summary>
+    /// Each price entry records who enters it, a backup user, the approval definition it
+    /// follows and the price it revises.
+    /// </summary>
     [Table("TblKampanyaFiyatGiris")]
     public class KampanyaFiyatGiris : ModelBase
     {
-        /// <summary>
-        /// Each price entry records who enters it, a backup user, the approval definition it
-        /// follows and the price it revises.
-        /// </summary>
         public string Aciklama { get; set; }
         public long RiskId { get; set; }
         public long KullaniciId { get; set; }

@@ -5,12 +5,12 @@ namespace GalbeLor.Campaign.Model
 {
     //Ürün markası bulunan stok kaydına fiyat tanımı
 
+    /// <summary>
+    /// This is one brand-level price row under a price header, given per unit.
+    /// </summary>
     [Table("TblKampanyaMarkaFiyat")]
     public class KampanyaMarkaFiyat : ModelBase
     {
-        /// <summary>
-        /// This is one brand-level price row under a price header, given per unit.
-        /// </summary>
         public long FiyatId { get; set; }
         public long MarkaId { get; set; }
         public long BirimId { get; set; }

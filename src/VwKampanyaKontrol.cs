@@ -5,15 +5,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace GalbeLor.Campaign.Model
 {
     /// <summary>
-    /// This has no Table attribute, so any table mapping comes from configuration outside these
-    /// classes.
+    /// This view shows each special price row with its header, branch, user and customer for
+    /// checking prices. It has no Table attribute, so any table mapping comes from configuration
+    /// outside these classes.
     /// </summary>
     public class VwKampanyaKontrol : ModelBase
     {
-        /// <summary>
-        /// This view shows each special price row with its header, branch, user and customer for
-        /// checking prices.
-        /// </summary>
         public DateTime OlusturmaTarihDesc { get; set; }
         public long FiyatId { get; set; }
         public DateTime Bastar { get; set; }

@@ -7,12 +7,12 @@ namespace GalbeLor.Campaign.Model
     
     //Kampanya özel fiyat tanımlarında cari bazlı olan fiyatları
 
+    /// <summary>
+    /// This lists customers assigned to a special price header.
+    /// </summary>
     [Table("VwKampanyaOzelFiyatCariBazli")]
     public class VwKampanyaOzelFiyatCariBazli : ModelBase
     {
-        /// <summary>
-        /// This lists customers assigned to a special price header.
-        /// </summary>
         public long FiyatId { get; set; }
         public long CariId { get; set; }
         public string Ad { get; set; }

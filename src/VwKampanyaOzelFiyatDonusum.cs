@@ -6,12 +6,12 @@ namespace GalbeLor.Campaign.Model
 {
     //Kampanya özel fiyat tanımlarında uygulanmış olan Dönüşüm fiyatları
 
+    /// <summary>
+    /// These are special price rows whose unit came from a conversion, keyed by stock and unit.
+    /// </summary>
     [Table("VwKampanyaOzelFiyatDonusum")]
     public class VwKampanyaOzelFiyatDonusum : ModelBase
     {
-        /// <summary>
-        /// These are special price rows whose unit came from a conversion, keyed by stock and unit.
-        /// </summary>
         public long FiyatId { get; set; }
         public DateTime Bastar { get; set; }
         public DateTime BitTar { get; set; }

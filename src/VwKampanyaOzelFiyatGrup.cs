@@ -6,12 +6,12 @@ namespace GalbeLor.Campaign.Model
 {
     //Kampanya özel fiyat tanımlarında grup bazlı olan fiyatları
 
+    /// <summary>
+    /// This lists group-level special price headers with their unit.
+    /// </summary>
     [Table("VwKampanyaOzelFiyatGrup")]
     public class VwKampanyaOzelFiyatGrup : ModelBase
     {
-        /// <summary>
-        /// This lists group-level special price headers with their unit.
-        /// </summary>
         public long FiyatId { get; set; }
         public long BirimId { get; set; }
         /// <summary>

@@ -6,12 +6,12 @@ namespace GalbeLor.Campaign.Model
 {
     //Kampanya özel fiyat tanımlarında stock bazlı olan fiyatları
 
+    /// <summary>
+    /// This lists the stock items assigned to a special price header.
+    /// </summary>
     [Table("VwKampanyaOzelFiyatStockBazli")]
     public class VwKampanyaOzelFiyatStockBazli : ModelBase
     {
-        /// <summary>
-        /// This lists the stock items assigned to a special price header.
-        /// </summary>
         public long FiyatId { get; set; }
         public long StockId { get; set; }
         public string Ad { get; set; }
